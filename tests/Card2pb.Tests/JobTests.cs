@@ -7,7 +7,7 @@ using Xunit;
 namespace Card2pb.Tests
 {
 	/// <summary>
-	/// One round trip a job of JOBS.md: each message is written and read back with Serializer.
+	/// One round trip for each exchange: each message is written and read back with Serializer.
 	/// </summary>
 	public class JobTests
 	{

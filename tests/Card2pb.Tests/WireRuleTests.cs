@@ -5,7 +5,7 @@ using static Card2pb.Tests.JobTests;
 namespace Card2pb.Tests
 {
 	/// <summary>
-	/// The wire rules of JOBS.md that the jobs rest on, checked on the bytes.
+	/// The wire rules that the exchanges rest on, checked on the bytes.
 	/// </summary>
 	public class WireRuleTests
 	{
